@@ -51,7 +51,7 @@ namespace TorriDex
                 if(configChange)
                 {
                     // Stores one above the last number issued: slots filled with 100 to 102 leave
-                    // ProjectNumberStart at 104.
+                    // ProjectNumberStart at 103.
                     FAM.ExecuteCommand("UPDATE FAManConfig SET ProjectNumberStart = {0} WHERE [ID] = {1}", jobStart + 1, ID);
                 }
             }
