@@ -121,7 +121,9 @@ namespace TorriDex
 
         private void ExistingProject(string ProjectNumber)
         {
-
+            FMDB = new FAManDataContext();
+            Proj = FMDB.FAProjects.First(x => x.ProjectNumber == ProjectNumber);
+            bsFAProject.Add(Proj);
         }
         /// <summary>
         /// When the project is unsaved and the user answers No, nothing happens: the form stays
