@@ -46,9 +46,14 @@ namespace ProjectTests
             }
         }
 
+        static MetaTable Table(Type entity)
+        {
+            return new AttributeMappingSource().GetModel(typeof(FAManDataContext)).GetTable(entity);
+        }
+
         public static MetaDataMember[] Columns(Type entity)
         {
-            return new AttributeMappingSource().GetModel(typeof(FAManDataContext)).GetTable(entity).RowType.PersistentDataMembers.Where(m => !m.IsAssociation).ToArray();
+            return Table(entity).RowType.PersistentDataMembers.Where(m => !m.IsAssociation).ToArray();
         }
 
         /// <summary>
@@ -77,7 +82,7 @@ namespace ProjectTests
         {
             MetaDataMember[] columns = Columns(entity.GetType());
             MetaDataMember key = columns.Single(m => m.IsPrimaryKey);
-            string table = new AttributeMappingSource().GetModel(typeof(FAManDataContext)).GetTable(entity.GetType()).TableName;
+            string table = Table(entity.GetType()).TableName;
             using (FAManDataContext db = new FAManDataContext())
             {
                 db.ExecuteCommand("DELETE FROM " + table + " WHERE " + key.MappedName + " = {0}", key.MemberAccessor.GetBoxedValue(entity));
