@@ -14,7 +14,7 @@ namespace TorriDex
     {
         public static void CheckProjectNumberPool()
         {
-            FAManDataContext FAM = new FAManDataContext();
+            using FAManDataContext FAM = new FAManDataContext();
             int ID = FAM.FAManConfigs.Select(x => x.ID).FirstOrDefault();
             string Prefix = FAM.FAManConfigs.Select(x => x.ProjectNoPrefix).FirstOrDefault();
             int jobStart = FAM.FAManConfigs.Select(x => x.ProjectNumberStart).FirstOrDefault();

@@ -89,9 +89,9 @@ namespace TorriDex
             // FAProject.
             Proj = (FAProject)bsFAProject.Current;
 
-            // GetProjectNumber also refreshes ProjectNumber and PoolField. That keeps the number
-            // stamped here in step with what btnClose returns to the pool.
-            Proj.ProjectNumber = GetProjectNumber(); //Use the Number from Numberpool
+            // ProjectNumber and PoolField come from the GetProjectNumber call above. That keeps the
+            // number stamped here in step with what btnClose returns to the pool.
+            Proj.ProjectNumber = ProjectNumber; //Use the Number from Numberpool
 
         }
         /// <summary>

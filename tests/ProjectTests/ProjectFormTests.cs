@@ -16,11 +16,12 @@ namespace ProjectTests
 
             Ui.RunProgram(new string[0], form =>
             {
-                Assert.Equal("NP530", form.ProjectNumber);
+                Assert.Equal("NP500", form.ProjectNumber);
                 Assert.Equal(1, form.PoolField);
-                Assert.Equal("NP530", Ui.Field<Control>(form, "txtProjectNumber").Text);
-                Assert.Equal("NP530", ((FAProject)Ui.Field<BindingSource>(form, "bsFAProject").Current).ProjectNumber);
+                Assert.Equal("NP500", Ui.Field<Control>(form, "txtProjectNumber").Text);
+                Assert.Equal("NP500", ((FAProject)Ui.Field<BindingSource>(form, "bsFAProject").Current).ProjectNumber);
                 Assert.Equal("0", Db.Pool()[form.PoolField]);
+                Assert.Equal(530, Db.ProjectNumberStart());
                 form.Close();
             });
         }
@@ -39,7 +40,7 @@ namespace ProjectTests
 
                 Assert.True(Ui.ClickClose(form, DialogResult.Yes));
                 Assert.True(form.IsDisposed);
-                Assert.Equal(form.ProjectNumber, Db.Pool()[form.PoolField]);
+                Assert.Equal(Enumerable.Range(700, 30).Select(n => "CN" + n), Db.Pool().Skip(1));
             });
         }
 
