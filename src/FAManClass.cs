@@ -31,7 +31,7 @@ namespace TorriDex
                 // properties, with slots at 1 to 30.
                 for (int i = 1; i < 31; i++)
                 {
-                    var projectNumberQueryResult = FDC.ExecuteQuery<string>($"Select " + pId[i].ToString() + " FROM NumberPool WHERE NUMBERTYPE = 'PROJECT'");
+                    var projectNumberQueryResult = FDC.ExecuteQuery<string>("Select " + pId[i] + " FROM NumberPool WHERE NUMBERTYPE = 'PROJECT'");
                     foreach (string pNumber in projectNumberQueryResult)
                     {
                         // A value starting with "0" marks an unassigned slot; each such slot takes
@@ -41,7 +41,7 @@ namespace TorriDex
                         {
                             jobStart += 1;
 
-                            FDC.ExecuteCommand("UPDATE NumberPool SET " + pId[i].ToString() + " = {0} WHERE NUMBERTYPE = 'PROJECT'", Prefix.Trim() + jobStart.ToString());
+                            FDC.ExecuteCommand("UPDATE NumberPool SET " + pId[i] + " = {0} WHERE NUMBERTYPE = 'PROJECT'", Prefix.Trim() + jobStart.ToString());
                             configChange = true;
                         }   
                     }

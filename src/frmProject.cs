@@ -110,11 +110,11 @@ namespace TorriDex
             // a comma makes Bits[1] throw IndexOutOfRangeException. Any parts after the second are
             // ignored.
             string[] Bits = ProjectNumber.Split(',');
-            ProjectNumber = Bits[0].ToString();
+            ProjectNumber = Bits[0];
             // Convert.ToInt32 throws FormatException if the second part is not an integer. In that
             // case ProjectNumber has already been overwritten with the first part, while PoolField
             // keeps its previous value.
-            PoolField = Convert.ToInt32(Bits[1].ToString());
+            PoolField = Convert.ToInt32(Bits[1]);
 
             return ProjectNumber;
         }
@@ -133,8 +133,8 @@ namespace TorriDex
         {
             if (IsSaved == false)
             {
-                DialogResult drawalag = XtraMessageBox.Show("New Invoice not saved! Do you want to cancel this Invoice?", "Save", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
-                if (drawalag == DialogResult.Yes)
+                DialogResult answer = XtraMessageBox.Show("New Invoice not saved! Do you want to cancel this Invoice?", "Save", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+                if (answer == DialogResult.Yes)
                 {
                     // Returns the reserved number to the pool before the form goes away, using the
                     // values from the most recent GetProjectNumber call. If this throws, the form
